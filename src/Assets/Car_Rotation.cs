@@ -1,0 +1,16 @@
+using System;
+using UnityEngine; 
+ 
+[Serializable]
+public class Car_Rotation : MonoBehaviour
+{
+    public int Speed=100;
+    public void Start()
+    { 
+    } 
+      
+    public void Update() 
+    {
+       transform.Rotate(0,         Time.deltaTime*120     ,0 ); 
+    }
+}

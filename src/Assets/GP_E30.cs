@@ -1,0 +1,31 @@
+using System;
+using UnityEngine; 
+ 
+[Serializable]
+public class GP_E30 : MonoBehaviour
+{ 
+ public Texture2D ExitNormal;
+ public Texture2D ExitHover;
+  
+    public void Start ()
+    {
+     
+    } 
+     
+     public void OnMouseEnter ()
+  {
+    guiTexture.texture = ExitHover;
+  }
+  
+  public void OnMouseExit ()
+  {
+    guiTexture.texture = ExitNormal;
+  }
+  
+  public void OnMouseDown ()
+  {
+  Application.OpenURL("https://play.google.com/store/apps/details?id=com.Zalverel.ModifiyeliE30ParkEt"); 
+   
+  }  
+    
+}

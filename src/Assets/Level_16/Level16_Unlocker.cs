@@ -1,0 +1,192 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Level16_Unlocker : MonoBehaviour
+{
+	
+	public GUISkin skinnext;
+	public AudioClip ButtonClcik;
+	public GUISkin TekrarIcon;
+	public GUISkin MoreGameIcon;
+	public GUISkin MenuIcon;
+	
+	public static float zamanBasla;
+	public int ZamanYildiz = 0;
+	
+	public float birinci = 0.0f;
+	public float ikinci = 0.0f;
+	public float ikincison = 0.0f;
+	public float ucuncu = 0.0f;
+	public float ucuncuson = 0.0f;
+	
+	public static int lvl1_Star;
+
+
+	public bool lvl16_3yildiz = false;
+	
+	public bool lvl16_2yildiz = false;
+	
+	public bool lvl16_1yildiz = false;
+	
+	void Start ()
+	{
+		
+		zaman.isFinished = false;
+		zamanBasla = 120;
+		
+		lvl16_3yildiz = false;
+		
+		lvl16_2yildiz = false;
+		
+		lvl16_1yildiz = false;
+	
+	}
+
+
+	void Update ()
+	{
+		
+		
+	}
+	
+	
+	void OnGUI ()
+	{
+	    var x = true;
+		ZamanYildiz = (int)(zaman.startTime - Time.timeSinceLevelLoad);
+		
+		GUI.skin = skinnext;
+		if(zaman.isFinished == true)
+
+{
+		
+		if( ZamanYildiz >= birinci )
+		{
+			lvl16_3yildiz = true;
+			lvl16_2yildiz = false;
+			lvl16_1yildiz = false;
+		}
+		
+		if( ZamanYildiz <= ikinci && ZamanYildiz >= ikincison  )
+		{
+			lvl16_3yildiz = false;
+			lvl16_2yildiz = true;
+			lvl16_1yildiz = false;
+		}
+		
+		
+		
+		if( ZamanYildiz <= ucuncu && ZamanYildiz >= ucuncuson  )
+		{
+			lvl16_3yildiz = false;
+			lvl16_2yildiz = false;
+			lvl16_1yildiz = true;
+		}
+		
+	
+	
+		if( lvl16_3yildiz == x )
+		{
+			if (GUI.Button(new Rect( 
+			(Screen.width / 1.73f),
+			(Screen.height / 1.65f), 
+			Screen.width - Screen.width / 1.09f, 
+			(Screen.height / 7)), 
+			""))
+			{
+			    Application.LoadLevel("levelMenu");
+				audio.clip = ButtonClcik;
+				audio.Play();
+				crash.dead = false;
+				PlayerPrefs.SetInt ("SavedLevel16",16);
+				PlayerPrefs.SetInt ("lvl16_uc",3);
+				zaman.isFinished = false;
+				PlayerPrefs.SetInt ("lvl16score",zaman.SonToplam);
+				Time.timeScale = 1;
+			}
+		}
+		if( lvl16_2yildiz == x )
+		{
+			if (GUI.Button (new Rect(
+			(Screen.width / 1.73f),
+			(Screen.height / 1.65f), 
+			Screen.width - Screen.width / 1.09f, 
+			(Screen.height / 7)), 
+			""))
+			{
+			    Application.LoadLevel("levelMenu");
+				audio.clip = ButtonClcik;
+				audio.Play();
+				crash.dead = false;
+				PlayerPrefs.SetInt ("SavedLevel16",16);
+				PlayerPrefs.SetInt ("lvl16_iki",2);
+				zaman.isFinished = false;
+				PlayerPrefs.SetInt ("lvl16score",zaman.SonToplam);
+				Time.timeScale = 1;
+			}
+		}
+		if( lvl16_1yildiz == x )
+		{
+			if (GUI.Button (new Rect(
+			(Screen.width / 1.73f), 
+			(Screen.height / 1.65f), 
+			Screen.width - Screen.width / 1.09f, 
+			(Screen.height / 7)), 
+			""))
+			{
+			    Application.LoadLevel("levelMenu");
+				audio.clip = ButtonClcik;
+				audio.Play();
+				crash.dead = false;
+				PlayerPrefs.SetInt ("SavedLevel16",16);
+				PlayerPrefs.SetInt ("lvl16_bir",1);
+				zaman.isFinished = false;
+				PlayerPrefs.SetInt ("lvl16score",zaman.SonToplam);
+				Time.timeScale = 1;
+			}
+		}
+		
+		GUI.skin = TekrarIcon;
+			if (GUI.Button (new Rect(
+			(Screen.width / 2.02f),
+			(Screen.height / 1.65f), 
+			Screen.width - Screen.width / 1.09f, 
+			(Screen.height / 7)), 
+			""))
+			{
+			    crash.dead = false;
+				Application.LoadLevel (Application.loadedLevel);
+				audio.clip = ButtonClcik;
+				audio.Play();
+				zaman.isFinished = false;
+				Time.timeScale = 1;
+			}
+		
+		
+		
+		
+		GUI.skin = MenuIcon;
+			if (GUI.Button (new Rect(
+			(Screen.width/3),
+			(Screen.height / 1.65f), 
+			Screen.width - Screen.width / 1.09f, 
+			(Screen.height / 7)), 
+			""))
+			{
+			    Application.LoadLevel("menupu3");
+				audio.clip = ButtonClcik;
+				audio.Play();
+				crash.dead = false;
+				zaman.isFinished = false;
+				Time.timeScale = 1;
+			}
+			
+}	
+
+
+				
+	}
+	
+
+
+}

@@ -1,0 +1,126 @@
+using UnityEngine;
+
+public class Level9_Unlocker : MonoBehaviour {
+	public GUISkin skinnext;
+	public AudioClip ButtonClcik;
+	public GUISkin TekrarIcon;
+	public GUISkin MoreGameIcon;
+	public GUISkin MenuIcon;
+	        static public float zamanBasla;
+ 	public int ZamanYildiz;
+	public float birinci;
+	public float ikinci;
+	public float ikincison;
+	public float ucuncu;
+	public float ucuncuson;
+
+	static public int lvl1_Star;
+	public bool lvl9_3yildiz;
+	public bool lvl9_2yildiz;
+	public bool lvl9_1yildiz;
+	// Use this for initialization
+	void Start () {
+		zaman.isFinished = false;
+        zamanBasla = 120;
+		lvl9_3yildiz = false;
+		lvl9_2yildiz = false;
+		lvl9_1yildiz = false;
+	}
+
+
+	// Update is called once per frame
+	void Update () {
+
+	}
+
+	void OnGUI(){
+		bool x = true;
+         ZamanYildiz=(int)((zaman.startTime)-Time.timeSinceLevelLoad);
+
+	GUI.skin = skinnext;
+		if (zaman.isFinished == x) {
+						if (ZamanYildiz >= birinci) {
+				lvl9_3yildiz = true;	
+				lvl9_2yildiz = false;	
+				lvl9_1yildiz = false;
+						}	
+			if (ZamanYildiz <= ikinci&&ZamanYildiz >= ikincison) {
+				lvl9_3yildiz = false;	
+				lvl9_2yildiz = true;	
+				lvl9_1yildiz = false;
+			}	
+			if (ZamanYildiz <= ucuncu&&ZamanYildiz >= ucuncuson) {
+				lvl9_3yildiz = false;	
+				lvl9_2yildiz = false;	
+				lvl9_1yildiz = true;
+			}	
+
+						if (lvl9_3yildiz == x) {
+
+								if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
+										Application.LoadLevel ("levelMenu");
+							    		        	audio.clip = ButtonClcik;
+										audio.Play ();
+					crash.dead=false;
+					PlayerPrefs.SetInt ("SavedLevel9", 9);
+										PlayerPrefs.SetInt ("lvl9_uc", 3);
+										zaman.isFinished = false;
+					PlayerPrefs.SetInt("lvl9score",zaman.SonToplam);
+										Time.timeScale = 1;
+
+								}
+						}	
+						if (lvl9_2yildiz == x) {
+							
+							if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
+								Application.LoadLevel ("levelMenu");
+                                audio.clip = ButtonClcik;
+                                audio.Play ();
+					crash.dead=false;
+					PlayerPrefs.SetInt("SavedLevel9",9);
+										PlayerPrefs.SetInt ("lvl9_iki", 2);
+										zaman.isFinished = false;
+					PlayerPrefs.SetInt("lvl9score",zaman.SonToplam);
+										Time.timeScale = 1;
+							}
+						}	
+						if (lvl9_1yildiz == x) {
+							
+							if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
+								Application.LoadLevel ("levelMenu");
+								audio.clip = ButtonClcik;
+								audio.Play ();
+					crash.dead=false;
+					PlayerPrefs.SetInt("SavedLevel9",9);
+										PlayerPrefs.SetInt ("lvl9_bir", 1);
+					zaman.isFinished=false;
+					PlayerPrefs.SetInt("lvl9score",zaman.SonToplam);
+										Time.timeScale = 1;
+							}
+						}	
+
+
+			GUI.skin = TekrarIcon;
+			if (GUI.Button (new Rect (Screen.width / 2.02f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
+				crash.dead=false;
+				Application.LoadLevel(Application.loadedLevel);
+				audio.clip = ButtonClcik;
+				audio.Play ();
+				zaman.isFinished = false;
+				Time.timeScale = 1;
+			}
+			GUI.skin = MenuIcon;
+			if (GUI.Button (new Rect (Screen.width / 3, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
+				Application.LoadLevel("menupu3");
+				audio.clip = ButtonClcik;
+				audio.Play ();
+				crash.dead=false;
+				zaman.isFinished=false;
+				Time.timeScale=1;
+			}
+						}
+
+				
+
+	}
+}

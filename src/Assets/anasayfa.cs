@@ -1,0 +1,26 @@
+using System;
+using UnityEngine; 
+ 
+[Serializable]
+public class anasayfa : MonoBehaviour
+{
+  public Texture2D ExitNormal;
+  public Texture2D ExitHover;
+    public void Start () {
+    }
+     
+   public void OnMouseEnter ()
+  {
+    guiTexture.texture = ExitHover;
+  }
+  
+  public void OnMouseExit ()
+  {
+    guiTexture.texture = ExitNormal;
+  }
+  public void OnMouseDown ()
+  {
+    Application.LoadLevel("menu");
+     
+  }   
+}

@@ -1,0 +1,155 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Level12_Unlocker : MonoBehaviour
+{
+    public GUISkin skinnext;
+
+    public AudioClip ButtonClcik;
+
+    public GUISkin TekrarIcon;
+
+    public GUISkin MoreGameIcon;
+
+    public GUISkin MenuIcon;
+
+    [NonSerialized]
+    public static float zamanBasla;
+
+    public int ZamanYildiz;
+
+    public float birinci;
+
+    public float ikinci;
+
+    public float ikincison;
+
+    public float ucuncu;
+
+    public float ucuncuson;
+
+    [NonSerialized]
+    public static int lvl1_Star;
+
+    public bool lvl12_3yildiz;
+
+    public bool lvl12_2yildiz;
+
+    public bool lvl12_1yildiz;
+
+    public Level12_Unlocker()
+    {
+    }
+
+    public virtual void Start()
+    {
+        zaman.isFinished = false;
+        zamanBasla = 120;
+        this.lvl12_3yildiz = false;
+        this.lvl12_2yildiz = false;
+        this.lvl12_1yildiz = false;
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void OnGUI()
+    {
+        bool flag = true;
+        this.ZamanYildiz = (int)(zaman.startTime - Time.timeSinceLevelLoad);
+        GUI.skin = this.skinnext;
+        if (zaman.isFinished == flag)
+        {
+            if (!((float)this.ZamanYildiz < this.birinci))
+            {
+                this.lvl12_3yildiz = true;
+                this.lvl12_2yildiz = false;
+                this.lvl12_1yildiz = false;
+            }
+            if (!((float)this.ZamanYildiz > this.ikinci) && !((float)this.ZamanYildiz < this.ikincison))
+            {
+                this.lvl12_3yildiz = false;
+                this.lvl12_2yildiz = true;
+                this.lvl12_1yildiz = false;
+            }
+            if (!((float)this.ZamanYildiz > this.ucuncu) && !((float)this.ZamanYildiz < this.ucuncuson))
+            {
+                this.lvl12_3yildiz = false;
+                this.lvl12_2yildiz = false;
+                this.lvl12_1yildiz = true;
+            }
+
+            if ((this.lvl12_3yildiz == flag) && GUI.Button(new Rect((float)Screen.width / 1.73f,
+                    (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
+                    (float)(Screen.height / 7)), string.Empty))
+            {
+                Application.LoadLevel("levelMenu");
+                this.audio.clip = this.ButtonClcik;
+                this.audio.Play();
+                crash.dead = false;
+                PlayerPrefs.SetInt("SavedLevel12", 12);
+                PlayerPrefs.SetInt("lvl12_uc", 3);
+                zaman.isFinished = false;
+                PlayerPrefs.SetInt("lvl12score", zaman.SonToplam);
+                Time.timeScale = 1f;
+            }
+            if ((this.lvl12_2yildiz == flag) && GUI.Button(new Rect((float)Screen.width / 1.73f,
+                    (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
+                    (float)(Screen.height / 7)), string.Empty))
+            {
+                Application.LoadLevel("levelMenu");
+                this.audio.clip = this.ButtonClcik;
+                this.audio.Play();
+                crash.dead = false;
+                PlayerPrefs.SetInt("SavedLevel12", 12);
+                PlayerPrefs.SetInt("lvl12_iki", 2);
+                zaman.isFinished = false;
+                PlayerPrefs.SetInt("lvl12score", zaman.SonToplam);
+                Time.timeScale = 1f;
+            }
+            if ((this.lvl12_1yildiz == flag) && GUI.Button(new Rect((float)Screen.width / 1.73f,
+                    (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
+                    (float)(Screen.height / 7)), string.Empty))
+            {
+                Application.LoadLevel("levelMenu");
+                this.audio.clip = this.ButtonClcik;
+                this.audio.Play();
+                crash.dead = false;
+                PlayerPrefs.SetInt("SavedLevel12", 12);
+                PlayerPrefs.SetInt("lvl12_bir", 1);
+                zaman.isFinished = false;
+                PlayerPrefs.SetInt("lvl12score", zaman.SonToplam);
+                Time.timeScale = 1f;
+            }
+
+            GUI.skin = this.TekrarIcon;
+            if (GUI.Button(new Rect((float)Screen.width / 2.02f, (float)Screen.height / 1.65f,
+                    (float)Screen.width - (float)Screen.width / 1.09f, (float)(Screen.height / 7)), string.Empty))
+            {
+                crash.dead = false;
+                Application.LoadLevel(Application.loadedLevel);
+                this.audio.clip = this.ButtonClcik;
+                this.audio.Play();
+                zaman.isFinished = false;
+                Time.timeScale = 1f;
+            }
+            GUI.skin = this.MenuIcon;
+            if (GUI.Button(new Rect((float)(Screen.width / 3), (float)Screen.height / 1.65f,
+                    (float)Screen.width - (float)Screen.width / 1.09f, (float)(Screen.height / 7)), string.Empty))
+            {
+                Application.LoadLevel("menupu3");
+                this.audio.clip = this.ButtonClcik;
+                this.audio.Play();
+                crash.dead = false;
+                zaman.isFinished = false;
+                Time.timeScale = 1f;
+            }
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}
