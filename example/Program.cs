@@ -25,7 +25,7 @@ Console.WriteLine("   Play: " + Application.loadedLevelName + " loaded");
 var place = new GameObject("parking place").AddComponent<Collider>();
 place.gameObject.tag = "Park";
 place.bounds = new Bounds(new Vector3(0, 0, 0), new Vector3(4, 1, 6));
-new GameObject("Car");
+Make<crash>("Car");
 var timer = Make<zaman>("zaman");
 timer.wheelFL = Wheel("wheelFL", -1, 1.5f);
 timer.wheelFR = Wheel("wheelFR", 1, 1.5f);
@@ -38,7 +38,6 @@ unlocker.ikinci = 89;
 unlocker.ikincison = 60;
 unlocker.ucuncu = 59;
 unlocker.ucuncuson = 1;
-Make<crash>("crash");
 for (seconds = 0; !zaman.isFinished; seconds += 0.5f)
     Player.Frame(0.5f);
 int stars = timer.new3_yildiz.active ? 3 : timer.new2_yildiz.active ? 2 : timer.new1_yildiz.active ? 1 : 0;
