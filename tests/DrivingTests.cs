@@ -78,7 +78,6 @@ public class DrivingTests : GameTest
             new Touch { fingerId = 1, position = new Vector2(737, 163), phase = TouchPhase.Moved });
         Assert.Equal(-90, wheel.EgimiAl(), 3);
         Touches(new Touch { fingerId = 1, position = new Vector2(737, 163), phase = TouchPhase.Ended });
-        Input.touches = new Touch[0];
         Player.Frame(0.25f);
         Assert.Equal(-40, wheel.EgimiAl(), 3);
     }

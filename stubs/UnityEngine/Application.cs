@@ -124,8 +124,8 @@ namespace UnityEngine
             download = url.StartsWith("file://") ? File.ReadAllBytesAsync(new Uri(url).LocalPath) : new HttpClient().GetByteArrayAsync(url);
         }
 
-        public bool isDone { get { return download.IsCompleted; } }
-        public byte[] bytes { get { return download.Result; } }
+        internal bool isDone { get { return download.IsCompleted; } }
+        internal byte[] bytes { get { return download.Result; } }
 
         public Texture2D texture
         {

@@ -78,14 +78,14 @@ namespace UnityEngine
         {
         }
 
-        public Texture2D(int width, int height)
+        internal Texture2D(int width, int height)
         {
             this.width = width;
             this.height = height;
         }
 
         // Reads the size from a PNG's header.
-        public bool LoadImage(byte[] data)
+        internal bool LoadImage(byte[] data)
         {
             if (data.Length < 24 || data[1] != 'P' || data[2] != 'N' || data[3] != 'G')
                 return false;

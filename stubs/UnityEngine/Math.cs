@@ -57,7 +57,7 @@ namespace UnityEngine
 
         public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
 
-        public float this[int index]
+        internal float this[int index]
         {
             get { return index == 0 ? x : index == 1 ? y : z; }
         }
@@ -107,7 +107,7 @@ namespace UnityEngine
         public float this[int row, int column]
         {
             get { return values[row * 4 + column]; }
-            set { values[row * 4 + column] = value; }
+            internal set { values[row * 4 + column] = value; }
         }
 
         public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)

@@ -45,10 +45,10 @@ namespace UnityEngine
 
     public struct Ray
     {
-        public Vector3 origin;
-        public Vector3 direction;
+        internal Vector3 origin;
+        internal Vector3 direction;
 
-        public Ray(Vector3 origin, Vector3 direction)
+        internal Ray(Vector3 origin, Vector3 direction)
         {
             this.origin = origin;
             this.direction = direction;
@@ -58,7 +58,7 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Collider collider;
-        public float distance;
+        internal float distance;
     }
 
     public struct WheelHit
@@ -106,7 +106,7 @@ namespace UnityEngine
 
     public class WheelCollider : Collider
     {
-        public float radius = 0.5f;
+        internal float radius = 0.5f;
 
         // Casts down from the wheel, as far as its radius.
         public bool GetGroundHit(out WheelHit hit)
