@@ -74,6 +74,7 @@ public class crash : MonoBehaviour
                 audio.clip = ButtonClcik;
                 audio.Play();
                 zaman.isFinished = false;
+                dead = false;
                 Time.timeScale = 1;
             }
         }

@@ -172,6 +172,21 @@ public class LevelTests : GameTest
     }
 
     [Fact]
+    public void NextAtTwoStarsSavesWhatTheLevelMenuShows()
+    {
+        FinishedLevel<Level12_Unlocker>(200, 100, 1);
+        ClickNext();
+        Assert.Equal("levelMenu", Application.loadedLevelName);
+        Assert.Equal(2, PlayerPrefs.GetInt("lvl12_iki"));
+
+        var menu = Make<MenuLevelLock1>("MenuLevelLock1");
+        Player.Frame(0.1f);
+        Assert.True(menu.lvl12_2yildiz.active);
+        Assert.False(menu.lvl12_3yildiz.active);
+        Assert.False(menu.lvl12_1yildiz.active);
+    }
+
+    [Fact]
     public void LastLevelGoesToTheEnd()
     {
         FinishedLevel<Level20_Unlocker>(90, 60, 1);
@@ -226,6 +241,31 @@ public class LevelTests : GameTest
         Assert.Null(GameObject.Find("Car"));
         Assert.False(crash.dead);
         Assert.Equal(1, Time.timeScale);
+
+        Crash();
+        ClickGui(Screen.width / 2.8f + 5, Screen.height / 1.68f + 5);
+        Assert.Equal("menupu3", Application.loadedLevelName);
+        Player.Load("level1new");
+        AssertUncrashed();
+    }
+
+    static void Crash()
+    {
+        var car = Make<crash>("Car");
+        Player.Frame(0.1f);
+        var wall = new GameObject("wall") { tag = "crash" };
+        car.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = wall });
+        Player.Frame(0.1f);
+        Assert.True(car.CrashDeisgn.active);
+    }
+
+    // The level's car after it loads again.
+    static void AssertUncrashed()
+    {
+        var car = Make<crash>("Car");
+        Player.Frame(0.1f);
+        Assert.False(car.CrashDeisgn.active);
+        Assert.Equal(1, Time.timeScale);
     }
 
     [Fact]
@@ -255,6 +295,26 @@ public class LevelTests : GameTest
         Assert.Null(GameObject.Find("duraklat"));
         Assert.False(crash.dead);
         Assert.Equal(1, Time.timeScale);
+    }
+
+    [Fact]
+    public void OtherPauseIconResumesAndAfterACrashRestartsUncrashed()
+    {
+        var pause = Make<duraklat1>("duraklat1");
+        Texture(pause, 700, 500);
+        Player.Click(710, 510);
+        Assert.Equal(0, Time.timeScale);
+        Assert.True(pause.PauseMenuBackGround.active);
+        ClickGui(Screen.width / 2.52f + 5, Screen.height / 3.4f + 5);
+        Assert.Equal(1, Time.timeScale);
+        Assert.False(pause.PauseMenuBackGround.active);
+
+        Crash();
+        Player.Click(710, 510);
+        ClickGui(Screen.width / 2.52f + 5, Screen.height / 2.4f + 5);
+        Assert.Equal("level1new", Application.loadedLevelName);
+        Assert.Null(GameObject.Find("duraklat1"));
+        AssertUncrashed();
     }
 
     [Fact]

@@ -124,6 +124,36 @@ public class MainMenuTests : GameTest
         Make<MenuLevelLock1>("MenuLevelLock1");
         Player.Frame(0.1f);
         Assert.Equal(0, PlayerPrefs.GetInt("SavedLevel1"));
+
+        PlayerPrefs.SetInt("SavedLevel1", 1);
+        Player.Load("levelMenu");
+        Make<MenuLevelLock1>("MenuLevelLock1");
+        Player.Frame(0.1f);
+        Assert.Equal(1, PlayerPrefs.GetInt("SavedLevel1"));
+    }
+
+    [Fact]
+    public void OtherMenuButtonsReachTheirTargets()
+    {
+        Texture(Make<anasayfa>("anasayfa"), 10, 10);
+        Player.Click(20, 20);
+        Assert.Equal("menu", Application.loadedLevelName);
+
+        Texture(Make<home>("home"), 10, 10);
+        Player.Click(20, 20);
+        Assert.Equal("intro", Application.loadedLevelName);
+        Make<home>("home");
+        ClickGui(455, 415);
+        Assert.Equal(new[] { "http://www.renmeto.com" }, Player.Opened);
+
+        Make<LevelMenu_Menu>("LevelMenu_Menu");
+        ClickGui(Screen.width / 60 + 5, Screen.height / 1.2f + 5);
+        Assert.Equal("http://www.y8.com/", Player.Opened[1]);
+
+        Player.Load("Final");
+        Make<final>("final");
+        ClickGui(505, 385);
+        Assert.Equal("level1", Application.loadedLevelName);
     }
 
     [Fact]
