@@ -101,6 +101,23 @@ public class DrivingTests : GameTest
         Assert.Equal(0, walker.transform.position.z, 3);
     }
 
+    // Unity's fixed step is 0.02 s: the jump climbs 1.52 while the button is held, and no higher.
+    [Fact]
+    public void WalkerJumpsOnlyFromTheGroundAndLands()
+    {
+        Box("floor", 0, -0.5f, 0, 100);
+        var walker = Make<FPSWalker>("walker");
+        Run(0.1f, 0.02f);
+        Player.Buttons.Add("Jump");
+        Run(0.4f, 0.02f);
+        Assert.Equal(1.52f, walker.transform.position.y, 2);
+        Run(0.1f, 0.02f);
+        Assert.InRange(walker.transform.position.y, 1.3f, 1.5f);
+        Player.Buttons.Clear();
+        Run(1, 0.02f);
+        Assert.Equal(0, walker.transform.position.y, 3);
+    }
+
     [Fact]
     public void LegSwingsBackPastTenDegrees()
     {
@@ -113,20 +130,30 @@ public class DrivingTests : GameTest
         Assert.True(leg.yon);
     }
 
-    [Fact]
-    public void BannerShowsTheDownloadedPicture()
+    static Texture Banner(string url)
     {
-        var png = Path.Combine(Path.GetTempPath(), "parking-banner.png");
-        File.WriteAllBytes(png, new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 1, 44, 0, 0, 0, 50, 8, 6, 0, 0, 0, 0, 0, 0, 0 });
         var banner = Make<WWWReklam>("banner");
         banner.gameObject.AddComponent<Renderer>();
-        banner.url = new System.Uri(png).AbsoluteUri;
+        banner.url = url;
         for (int i = 0; i < 100 && banner.renderer.material.mainTexture == null; i++)
         {
             Player.Frame(0.1f);
             System.Threading.Thread.Sleep(10);
         }
-        Assert.Equal(300, banner.renderer.material.mainTexture.width);
-        Assert.Equal(50, banner.renderer.material.mainTexture.height);
+        return banner.renderer.material.mainTexture;
+    }
+
+    [Fact]
+    public void BannerShowsTheDownloadedPictureAndAPlaceholderWhenTheDownloadFails()
+    {
+        var png = Path.Combine(Path.GetTempPath(), "parking-banner.png");
+        File.WriteAllBytes(png, new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 1, 44, 0, 0, 0, 50, 8, 6, 0, 0, 0, 0, 0, 0, 0 });
+        var picture = Banner(new System.Uri(png).AbsoluteUri);
+        Assert.Equal(300, picture.width);
+        Assert.Equal(50, picture.height);
+
+        var placeholder = Banner(new System.Uri(png + ".missing").AbsoluteUri);
+        Assert.Equal(2, placeholder.width);
+        Assert.Equal(2, placeholder.height);
     }
 }

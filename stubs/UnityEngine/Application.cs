@@ -114,18 +114,18 @@ namespace UnityEngine
         }
     }
 
-    // Downloads an http or file:// address without holding up the frame.
+    // Downloads an http or file:// address without holding up the frame; a failed download gives no bytes.
     public class WWW
     {
         readonly Task<byte[]> download;
 
         public WWW(string url)
         {
-            download = url.StartsWith("file://") ? File.ReadAllBytesAsync(new Uri(url).LocalPath) : new HttpClient().GetByteArrayAsync(url);
+            download = Task.Run(() => url.StartsWith("file://") ? File.ReadAllBytesAsync(new Uri(url).LocalPath) : new HttpClient().GetByteArrayAsync(url));
         }
 
         internal bool isDone { get { return download.IsCompleted; } }
-        internal byte[] bytes { get { return download.Result; } }
+        internal byte[] bytes { get { return download.IsCompletedSuccessfully ? download.Result : new byte[0]; } }
 
         public Texture2D texture
         {
