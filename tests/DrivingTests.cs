@@ -95,7 +95,6 @@ public class DrivingTests : GameTest
 
         Player.Axes["Vertical"] = 1;
         Run(1, 0.1f);
-        Player.Axes.Clear();
         Assert.Equal(0, walker.transform.position.y, 3);
         Assert.Equal(6, walker.transform.position.x, 0);
         Assert.Equal(0, walker.transform.position.z, 3);

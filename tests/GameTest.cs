@@ -21,6 +21,8 @@ public abstract class GameTest
         Player.Opened.Clear();
         Player.Sounds.Clear();
         Player.QuitAsked = false;
+        Player.Axes.Clear();
+        Player.Buttons.Clear();
         Screen.width = 800;
         Screen.height = 600;
         Time.timeScale = 1;

@@ -85,13 +85,12 @@ namespace UnityEngine
         }
 
         // Reads the size from a PNG's header.
-        internal bool LoadImage(byte[] data)
+        internal void LoadImage(byte[] data)
         {
             if (data.Length < 24 || data[1] != 'P' || data[2] != 'N' || data[3] != 'G')
-                return false;
+                return;
             width = BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(16));
             height = BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(20));
-            return true;
         }
     }
 
