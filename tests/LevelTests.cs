@@ -72,6 +72,21 @@ public class LevelTests : GameTest
     }
 
     [Fact]
+    public void DrivingOffBeforeTwoSecondsStartsTheWaitAgain()
+    {
+        var timer = ParkedCar();
+        Run(1);
+        timer.wheelRR.transform.position = new Vector3(10, 0.8f, -1.5f);
+        Run(2);
+        Assert.False(zaman.isFinished);
+        timer.wheelRR.transform.position = new Vector3(1, 0.8f, -1.5f);
+        Run(2);
+        Assert.False(zaman.isFinished);
+        Run(0.5f);
+        Assert.True(zaman.isFinished);
+    }
+
+    [Fact]
     public void ThreeWheelsOnTheParkingPlaceDoNotFinish()
     {
         var timer = ParkedCar(false);
@@ -122,6 +137,11 @@ public class LevelTests : GameTest
         park.wheelFR = Wheel(1, 1.5f);
         park.wheelRL = Wheel(-1, -1.5f);
         park.wheelRR = Wheel(1, -1.5f);
+        Run(1);
+        park.wheelRR.transform.position = new Vector3(10, 0.8f, -1.5f);
+        Run(2);
+        Assert.False(Park.isFinished);
+        park.wheelRR.transform.position = new Vector3(1, 0.8f, -1.5f);
         Run(2);
         Assert.False(Park.isFinished);
         Run(0.5f);

@@ -15,6 +15,7 @@ public class Park : MonoBehaviour
     public bool isFinished2=false;
     public bool isFinished3=false;
     public bool isFinished4=false;
+    bool isWaiting=false;
     [NonSerialized]
     public static bool isFinished=false;
       
@@ -29,8 +30,10 @@ WheelHit hit2;
 WheelHit hit3;
 WheelHit hit4;
 if (wheelRR.GetGroundHit(out hit) && wheelFL.GetGroundHit(out hit2) && wheelFR.GetGroundHit(out hit3) && wheelRL.GetGroundHit(out hit4) && hit.collider.gameObject.tag == "Park" && hit2.collider.gameObject.tag == "Park" && hit3.collider.gameObject.tag == "Park" && hit4.collider.gameObject.tag == "Park" ) {
- StartCoroutine(Wait()); 
+ if (!isWaiting) StartCoroutine(Wait()); 
+ isWaiting=true;
 }
+else { StopAllCoroutines(); isWaiting=false; }
 } 
  
 public IEnumerator Wait() {

@@ -134,6 +134,11 @@ namespace UnityEngine
             Player.StartCoroutine(this, routine);
         }
 
+        public void StopAllCoroutines()
+        {
+            Player.StopCoroutines(this);
+        }
+
         public static void print(object message)
         {
             Debug.Log(message);

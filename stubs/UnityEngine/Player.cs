@@ -166,6 +166,11 @@ namespace UnityEngine
             Step(routine);
         }
 
+        internal static void StopCoroutines(MonoBehaviour owner)
+        {
+            routines.RemoveAll(r => r.owner == owner);
+        }
+
         static void Step(Routine routine)
         {
             routine.frame = frameCount;

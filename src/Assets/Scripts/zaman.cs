@@ -44,6 +44,7 @@ public class zaman : MonoBehaviour
 	public bool isFinished3;
 	public bool isFinished4;
 	public static bool isFinished;
+	bool isWaiting;
 	public WheelHit hit1;
 	public WheelHit hit2;
 	public WheelHit hit3;
@@ -70,7 +71,16 @@ public class zaman : MonoBehaviour
 	{
 		if (wheelRR.GetGroundHit(out hit1) && wheelFL.GetGroundHit(out hit2) && wheelFR.GetGroundHit(out hit3) && wheelRL.GetGroundHit(out hit4) && hit1.collider.gameObject.tag == "Park" && hit2.collider.gameObject.tag == "Park" && hit3.collider.gameObject.tag == "Park" && hit4.collider.gameObject.tag == "Park")
 		{
-			StartCoroutine(Wait());
+			if (!isWaiting)
+			{
+				StartCoroutine(Wait());
+			}
+			isWaiting = true;
+		}
+		else
+		{
+			StopAllCoroutines();
+			isWaiting = false;
 		}
 	}
 
