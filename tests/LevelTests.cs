@@ -26,6 +26,20 @@ public class LevelTests : GameTest
         return timer;
     }
 
+    // The last wheel leaves the parking place after 1 s and is back 2 s later: the level finishes 2 s after that, not before.
+    static void DriveOffAndBack(WheelCollider lastWheel, System.Func<bool> finished)
+    {
+        Run(1);
+        lastWheel.transform.position = new Vector3(10, 0.8f, -1.5f);
+        Run(2);
+        Assert.False(finished());
+        lastWheel.transform.position = new Vector3(1, 0.8f, -1.5f);
+        Run(2);
+        Assert.False(finished());
+        Run(0.5f);
+        Assert.True(finished());
+    }
+
     // A parked car's level at 117 seconds left, with the unlocker's star limits.
     static dynamic FinishedLevel<T>(float birinci, float ikincison, float ucuncuson) where T : MonoBehaviour
     {
@@ -75,15 +89,7 @@ public class LevelTests : GameTest
     public void DrivingOffBeforeTwoSecondsStartsTheWaitAgain()
     {
         var timer = ParkedCar();
-        Run(1);
-        timer.wheelRR.transform.position = new Vector3(10, 0.8f, -1.5f);
-        Run(2);
-        Assert.False(zaman.isFinished);
-        timer.wheelRR.transform.position = new Vector3(1, 0.8f, -1.5f);
-        Run(2);
-        Assert.False(zaman.isFinished);
-        Run(0.5f);
-        Assert.True(zaman.isFinished);
+        DriveOffAndBack(timer.wheelRR, () => zaman.isFinished);
     }
 
     [Fact]
@@ -137,15 +143,7 @@ public class LevelTests : GameTest
         park.wheelFR = Wheel(1, 1.5f);
         park.wheelRL = Wheel(-1, -1.5f);
         park.wheelRR = Wheel(1, -1.5f);
-        Run(1);
-        park.wheelRR.transform.position = new Vector3(10, 0.8f, -1.5f);
-        Run(2);
-        Assert.False(Park.isFinished);
-        park.wheelRR.transform.position = new Vector3(1, 0.8f, -1.5f);
-        Run(2);
-        Assert.False(Park.isFinished);
-        Run(0.5f);
-        Assert.True(Park.isFinished);
+        DriveOffAndBack(park.wheelRR, () => Park.isFinished);
         Assert.Equal(0, Time.timeScale);
         Assert.Contains("levelup", Player.Sounds);
     }
