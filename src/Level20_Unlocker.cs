@@ -37,10 +37,9 @@ public class Level20_Unlocker : MonoBehaviour
 	}
 	public virtual void  OnGUI ()
 	{
-        bool basari = true; // if gameover == basari (if game is success - returns the true)
         ZamanYildiz = (int)(zaman.startTime - Time.timeSinceLevelLoad); // remaining time
         GUI.skin = skinnext; // letter style
-        if (zaman.isFinished == basari)//if timmer is fisihhed
+        if (zaman.isFinished)//if timmer is fisihhed
 		{
             if (ZamanYildiz >= birinci) // if timer >= birinci
 			{
@@ -69,7 +68,7 @@ public class Level20_Unlocker : MonoBehaviour
 
 
 
-            if (lvl20_3yildiz == basari)// 3 Star -- This line has important
+            if (lvl20_3yildiz)// 3 Star -- This line has important
             {
                 if (GUI.Button(new Rect(Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), ""))
                 {
@@ -87,7 +86,7 @@ public class Level20_Unlocker : MonoBehaviour
                 }
 
             }
-            if (lvl20_2yildiz == basari) // 2 Star -- This line has important
+            if (lvl20_2yildiz) // 2 Star -- This line has important
             {
 
                 if (GUI.Button(new Rect(Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), ""))
@@ -106,7 +105,7 @@ public class Level20_Unlocker : MonoBehaviour
                 }
             }
 
-            if (lvl20_1yildiz == basari)// 1 Star -- This line has important
+            if (lvl20_1yildiz)// 1 Star -- This line has important
             {
 
                 if (GUI.Button(new Rect(Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), ""))

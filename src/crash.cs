@@ -37,12 +37,11 @@ public class crash : MonoBehaviour
 
     void OnGUI()
     {
-        bool test = true;
         GUI.skin = SkinCrash;
         if (dead)
         {
             cerceve.active = true;
-            if (dead == test)
+            if (dead)
             {
                 CrashDeisgn.active = true;
                 DikkatliSur.active = true;

@@ -36,9 +36,8 @@ public class duraklat : MonoBehaviour
 
     void OnGUI()
     {
-        bool test = true;
 
-        if (Pause == test)
+        if (Pause)
         {
             PauseMenuBackGround.active = true;
             GUI.skin = Resume;

@@ -32,9 +32,8 @@ public class duraklat1 : MonoBehaviour
 
     void OnGUI()
     {
-        bool test = true;
 
-        if (Pause == test)
+        if (Pause)
         {
             PauseMenuBackGround.active = true;
             GUI.skin = Resume;

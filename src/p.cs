@@ -27,7 +27,6 @@ public class p : MonoBehaviour
 
     void OnGUI()
     {
-        bool test = true;
         GUI.skin = sifirla;
         if (GUI.Button(new Rect(Screen.width / 1.3f, Screen.height / 4.6f, Screen.width - Screen.width / 1.2f, Screen.height / 9), string.Empty))
         {
@@ -61,7 +60,7 @@ public class p : MonoBehaviour
             audio.Play();
         }
 
-        if (LevelMenuSifirla == test)
+        if (LevelMenuSifirla)
         {
             SorSifirlansin.active = true;
             GUI.skin = yesSkin;

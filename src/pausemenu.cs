@@ -16,7 +16,6 @@ public class pausemenu : MonoBehaviour
 
     void OnGUI()
     {
-        bool test = true;
         GUI.skin = PauseSkin;
         if (GUI.Button(new Rect(Screen.width / 1.19f, Screen.height / 1000, Screen.width - Screen.width / 1.1f, Screen.height / 9), string.Empty))
         {
@@ -24,7 +23,7 @@ public class pausemenu : MonoBehaviour
             Time.timeScale = 0;
         }
 
-        if (Pause == test)
+        if (Pause)
         {
             GUI.skin = Resume;
             if (GUI.Button(new Rect(Screen.width / 2.52f, Screen.height / 3.4f, Screen.width - Screen.width / 1.3f, Screen.height / 9), string.Empty))

@@ -200,7 +200,6 @@ public class MenuLevelLock : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		if (this.levelReached1 == 1)
 		{
 			this.level1Unlocked.enabled = true;
@@ -486,99 +485,99 @@ public class MenuLevelLock : MonoBehaviour
 		Touch[] touches = Input.touches;
 		foreach (Touch touch in touches)
 		{
-			if ((touch.phase == TouchPhase.Began) && this.level1Unlocked.enabled == flag && this.level1Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level1Unlocked.enabled && this.level1Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("level1new");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level2Unlocked.enabled == flag && this.level2Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level2Unlocked.enabled && this.level2Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel2");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level3Unlocked.enabled == flag && this.level3Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level3Unlocked.enabled && this.level3Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel3");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level4Unlocked.enabled == flag && this.level4Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level4Unlocked.enabled && this.level4Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel4");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level5Unlocked.enabled == flag && this.level5Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level5Unlocked.enabled && this.level5Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel5");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level6Unlocked.enabled == flag && this.level6Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level6Unlocked.enabled && this.level6Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel6");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level7Unlocked.enabled == flag && this.level7Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level7Unlocked.enabled && this.level7Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel7");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level8Unlocked.enabled == flag && this.level8Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level8Unlocked.enabled && this.level8Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel8");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level9Unlocked.enabled == flag && this.level9Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level9Unlocked.enabled && this.level9Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel9");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level10Unlocked.enabled == flag && this.level10Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level10Unlocked.enabled && this.level10Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel10");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level11Unlocked.enabled == flag && this.level11Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level11Unlocked.enabled && this.level11Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel11");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level12Unlocked.enabled == flag && this.level12Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level12Unlocked.enabled && this.level12Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel12");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level13Unlocked.enabled == flag && this.level13Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level13Unlocked.enabled && this.level13Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel13");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level14Unlocked.enabled == flag && this.level14Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level14Unlocked.enabled && this.level14Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel14");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level15Unlocked.enabled == flag && this.level15Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level15Unlocked.enabled && this.level15Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel15");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level16Unlocked.enabled == flag && this.level16Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level16Unlocked.enabled && this.level16Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel16");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level17Unlocked.enabled == flag && this.level17Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level17Unlocked.enabled && this.level17Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel17");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level18Unlocked.enabled == flag && this.level18Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level18Unlocked.enabled && this.level18Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel18");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level19Unlocked.enabled == flag && this.level19Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level19Unlocked.enabled && this.level19Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel19");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level20Unlocked.enabled == flag && this.level20Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level20Unlocked.enabled && this.level20Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("sozlevel20");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level21Unlocked.enabled == flag && this.level21Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level21Unlocked.enabled && this.level21Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("level21new");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level22Unlocked.enabled == flag && this.level22Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level22Unlocked.enabled && this.level22Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("level22new");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level23Unlocked.enabled == flag && this.level23Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level23Unlocked.enabled && this.level23Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("level23new");
 			}
-			if ((touch.phase == TouchPhase.Began) && this.level24Unlocked.enabled == flag && this.level24Unlocked.HitTest(touch.position))
+			if ((touch.phase == TouchPhase.Began) && this.level24Unlocked.enabled && this.level24Unlocked.HitTest(touch.position))
 			{
 				Application.LoadLevel("level24new");
 			}

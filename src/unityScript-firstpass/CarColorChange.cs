@@ -314,7 +314,6 @@ public class CarColorChange : MonoBehaviour
 	
 	public virtual void OnGUI ()
 	{
-		bool x = true;
 		GUI.skin = SpoilerButton_Skin;
 		if (GUI.Button(new Rect(Screen.width / 4.8f, (Screen.height / 50), Screen.width - Screen.width / 1.18f, Screen.height / 9.5f), string.Empty)) {
 			Modifiye_ruzgarlik = true;
@@ -371,7 +370,7 @@ public class CarColorChange : MonoBehaviour
 			audio.Play();
 			Time.timeScale = 1f;
 		}
-		if (SpoilerMenu == x) {
+		if (SpoilerMenu) {
 			GUI.skin = spoiler1;
 			if (GUI.Button(new Rect(Screen.width / 3.6f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "1")) {
 				audio.clip = Click;
@@ -380,7 +379,7 @@ public class CarColorChange : MonoBehaviour
 				CarSpoilerSelect = 1;
 				PlayerPrefs.SetInt("CarSpoilerSelect", 1);
 			}
-			if (spoiler2Acik == x) {
+			if (spoiler2Acik) {
 				if (GUI.Button(new Rect(Screen.width / 2.75f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "2")) {
 					audio.clip = Click;
 					audio.Play();
@@ -389,7 +388,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarSpoilerSelect", 2);
 				}
 			}
-			if (spoiler3Acik == x) {
+			if (spoiler3Acik) {
 				if (GUI.Button(new Rect(Screen.width / 2.215f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "3")) {
 					audio.clip = Click;
 					audio.Play();
@@ -398,7 +397,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarSpoilerSelect", 3);
 				}
 			}
-			if (spoiler4Acik == x) {
+			if (spoiler4Acik) {
 				if (GUI.Button(new Rect(Screen.width / 1.85f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "4")) {
 					audio.clip = Click;
 					audio.Play();
@@ -407,7 +406,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarSpoilerSelect", 4);
 				}
 			}
-			if (spoiler5Acik == x) {
+			if (spoiler5Acik) {
 				if (GUI.Button(new Rect(Screen.width / 1.6f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "5")) {
 					audio.clip = Click;
 					audio.Play();
@@ -417,24 +416,24 @@ public class CarColorChange : MonoBehaviour
 				}
 			}
 			GUI.skin = kilit;
-			if (spoiler2kilit == x) {
+			if (spoiler2kilit) {
 				if (GUI.Button(new Rect(Screen.width / 2.75f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (spoiler3kilit == x) {
+			if (spoiler3kilit) {
 				if (GUI.Button(new Rect(Screen.width / 2.215f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (spoiler4kilit == x) {
+			if (spoiler4kilit) {
 				if (GUI.Button(new Rect(Screen.width / 1.85f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (spoiler5kilit == x) {
+			if (spoiler5kilit) {
 				if (GUI.Button(new Rect(Screen.width / 1.6f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
 		}
-		if (JantMenu == x) {
+		if (JantMenu) {
 			GUI.skin = Jant1;
 			if (GUI.Button(new Rect(Screen.width / 3.2f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "1")) {
 				audio.clip = Click;
@@ -443,7 +442,7 @@ public class CarColorChange : MonoBehaviour
 				CarWheelSelect = 1;
 				PlayerPrefs.SetInt("CarWheelSelect", 1);
 			}
-			if (Wheel2Acik == x) {
+			if (Wheel2Acik) {
 				if (GUI.Button(new Rect(Screen.width / 2.43f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "2")) {
 					audio.clip = Click;
 					audio.Play();
@@ -452,7 +451,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarWheelSelect", 2);
 				}
 			}
-			if (Wheel3Acik == x) {
+			if (Wheel3Acik) {
 				if (GUI.Button(new Rect(Screen.width / 1.97f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "3")) {
 					audio.clip = Click;
 					audio.Play();
@@ -461,7 +460,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarWheelSelect", 3);
 				}
 			}
-			if (Wheel4Acik == x) {
+			if (Wheel4Acik) {
 				if (GUI.Button(new Rect(Screen.width / 1.66f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "4")) {
 					audio.clip = Click;
 					audio.Play();
@@ -471,20 +470,20 @@ public class CarColorChange : MonoBehaviour
 				}
 			}
 			GUI.skin = kilit;
-			if (Wheel2kilit == x) {
+			if (Wheel2kilit) {
 				if (GUI.Button(new Rect(Screen.width / 2.43f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (Wheel3kilit == x) {
+			if (Wheel3kilit) {
 				if (GUI.Button(new Rect(Screen.width / 1.97f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (Wheel4kilit == x) {
+			if (Wheel4kilit) {
 				if (GUI.Button(new Rect(Screen.width / 1.66f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
 		}
-		if (BoyaMenu == x) {
+		if (BoyaMenu) {
 			GUI.skin = boya1;
 			if (GUI.Button(new Rect(Screen.width / 4.2f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "1")) {
 				audio.clip = Click;
@@ -493,7 +492,7 @@ public class CarColorChange : MonoBehaviour
 				CarColorSelect = 1;
 				PlayerPrefs.SetInt("CarColorSelect", 1);
 			}
-			if (Boya2Acik == x) {
+			if (Boya2Acik) {
 				if (GUI.Button(new Rect(Screen.width / 3.05f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "2")) {
 					audio.clip = Click;
 					audio.Play();
@@ -502,7 +501,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarColorSelect", 2);
 				}
 			}
-			if (Boya3Acik == x) {
+			if (Boya3Acik) {
 				if (GUI.Button(new Rect(Screen.width / 2.42f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "3")) {
 					audio.clip = Click;
 					audio.Play();
@@ -511,7 +510,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarColorSelect", 3);
 				}
 			}
-			if (Boya4Acik == x) {
+			if (Boya4Acik) {
 				if (GUI.Button(new Rect(Screen.width / 2, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "4")) {
 					audio.clip = Click;
 					audio.Play();
@@ -520,7 +519,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarColorSelect", 4);
 				}
 			}
-			if (Boya5Acik == x) {
+			if (Boya5Acik) {
 				if (GUI.Button(new Rect(Screen.width / 1.7f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "5")) {
 					audio.clip = Click;
 					audio.Play();
@@ -529,7 +528,7 @@ public class CarColorChange : MonoBehaviour
 					PlayerPrefs.SetInt("CarColorSelect", 5);
 				}
 			}
-			if (Boya6Acik == x) {
+			if (Boya6Acik) {
 				if (GUI.Button(new Rect(Screen.width / 1.5f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), "6")) {
 					audio.clip = Click;
 					audio.Play();
@@ -539,23 +538,23 @@ public class CarColorChange : MonoBehaviour
 				}
 			}
 			GUI.skin = kilit;
-			if (Boya2kilit == x) {
+			if (Boya2kilit) {
 				if (GUI.Button(new Rect(Screen.width / 3.05f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (Boya3kilit == x) {
+			if (Boya3kilit) {
 				if (GUI.Button(new Rect(Screen.width / 2.42f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (Boya4kilit == x) {
+			if (Boya4kilit) {
 				if (GUI.Button(new Rect(Screen.width / 2, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (Boya5kilit == x) {
+			if (Boya5kilit) {
 				if (GUI.Button(new Rect(Screen.width / 1.7f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}
-			if (Boya6kilit == x) {
+			if (Boya6kilit) {
 				if (GUI.Button(new Rect(Screen.width / 1.5f, Screen.height / 1.17f, Screen.width - Screen.width / 1.08f, Screen.height / 7.1f), string.Empty)) {
 				}
 			}

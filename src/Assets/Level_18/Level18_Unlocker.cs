@@ -52,7 +52,6 @@ public class Level18_Unlocker : MonoBehaviour
 	
 	void OnGUI ()
 	{
-	    var x = true;
 		ZamanYildiz = (int)(zaman.startTime - Time.timeSinceLevelLoad);
 		
 		GUI.skin = skinnext;
@@ -85,7 +84,7 @@ public class Level18_Unlocker : MonoBehaviour
 		
 	
 	
-		if( lvl18_3yildiz == x )
+		if( lvl18_3yildiz )
 		{
 			if (GUI.Button(new Rect( 
 			(Screen.width / 1.73f),
@@ -105,7 +104,7 @@ public class Level18_Unlocker : MonoBehaviour
 				Time.timeScale = 1;
 			}
 		}
-		if( lvl18_2yildiz == x )
+		if( lvl18_2yildiz )
 		{
 			if (GUI.Button (new Rect(
 			(Screen.width / 1.73f),
@@ -125,7 +124,7 @@ public class Level18_Unlocker : MonoBehaviour
 				Time.timeScale = 1;
 			}
 		}
-		if( lvl18_1yildiz == x )
+		if( lvl18_1yildiz )
 		{
 			if (GUI.Button (new Rect(
 			(Screen.width / 1.73f), 

@@ -34,11 +34,10 @@ static public float zamanBasla;
 	}
 
 	void OnGUI(){
-		bool x = true;
 	ZamanYildiz=(int)((zaman.startTime)-Time.timeSinceLevelLoad);
 
 	GUI.skin = skinnext;
-		if (zaman.isFinished == x) {
+		if (zaman.isFinished) {
 						if (ZamanYildiz >= birinci) {
 				lvl5_3yildiz = true;	
 				lvl5_2yildiz = false;	
@@ -55,7 +54,7 @@ static public float zamanBasla;
 				lvl5_1yildiz = true;
 			}	
 
-						if (lvl5_3yildiz == x) {
+						if (lvl5_3yildiz) {
 
 								if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
 										Application.LoadLevel ("levelMenu");
@@ -70,7 +69,7 @@ static public float zamanBasla;
 
 								}
 						}	
-						if (lvl5_2yildiz == x) {
+						if (lvl5_2yildiz) {
 							
 							if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
 								Application.LoadLevel ("levelMenu");
@@ -84,7 +83,7 @@ static public float zamanBasla;
 										Time.timeScale = 1;
 							}
 						}	
-						if (lvl5_1yildiz == x) {
+						if (lvl5_1yildiz) {
 							
 							if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
 								Application.LoadLevel ("levelMenu");

@@ -34,11 +34,10 @@ public class Level9_Unlocker : MonoBehaviour {
 	}
 
 	void OnGUI(){
-		bool x = true;
          ZamanYildiz=(int)((zaman.startTime)-Time.timeSinceLevelLoad);
 
 	GUI.skin = skinnext;
-		if (zaman.isFinished == x) {
+		if (zaman.isFinished) {
 						if (ZamanYildiz >= birinci) {
 				lvl9_3yildiz = true;	
 				lvl9_2yildiz = false;	
@@ -55,7 +54,7 @@ public class Level9_Unlocker : MonoBehaviour {
 				lvl9_1yildiz = true;
 			}	
 
-						if (lvl9_3yildiz == x) {
+						if (lvl9_3yildiz) {
 
 								if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
 										Application.LoadLevel ("levelMenu");
@@ -70,7 +69,7 @@ public class Level9_Unlocker : MonoBehaviour {
 
 								}
 						}	
-						if (lvl9_2yildiz == x) {
+						if (lvl9_2yildiz) {
 							
 							if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
 								Application.LoadLevel ("levelMenu");
@@ -84,7 +83,7 @@ public class Level9_Unlocker : MonoBehaviour {
 										Time.timeScale = 1;
 							}
 						}	
-						if (lvl9_1yildiz == x) {
+						if (lvl9_1yildiz) {
 							
 							if (GUI.Button (new Rect (Screen.width / 1.73f, Screen.height / 1.65f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty)) {
 								Application.LoadLevel ("levelMenu");

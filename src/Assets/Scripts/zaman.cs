@@ -101,7 +101,6 @@ public class zaman : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool flag = true;
 		GUI.skin = skin1;
 		Puan = (int)(startTime - Time.timeSinceLevelLoad);
 		TimeString.text = Puan.ToString();
@@ -114,7 +113,7 @@ public class zaman : MonoBehaviour
 			Puan = 0;
 			TimeIsUp();
 		}
-		if (isFinished == flag)
+		if (isFinished)
 		{
 			cerceve.active = true;
 			if (!(Puan < birinci))

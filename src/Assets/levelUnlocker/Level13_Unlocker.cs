@@ -57,10 +57,9 @@ public class Level13_Unlocker : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
         this.ZamanYildiz = (int)(zaman.startTime - Time.timeSinceLevelLoad);
         GUI.skin = this.skinnext;
-        if (zaman.isFinished == flag)
+        if (zaman.isFinished)
         {
             if (!((float)this.ZamanYildiz < this.birinci))
             {
@@ -81,7 +80,7 @@ public class Level13_Unlocker : MonoBehaviour
                 this.lvl13_1yildiz = true;
             }
 
-            if ((this.lvl13_3yildiz == flag) && GUI.Button(new Rect((float)Screen.width / 1.73f,
+            if (this.lvl13_3yildiz && GUI.Button(new Rect((float)Screen.width / 1.73f,
                     (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
                     (float)(Screen.height / 7)), string.Empty))
             {
@@ -95,7 +94,7 @@ public class Level13_Unlocker : MonoBehaviour
                 PlayerPrefs.SetInt("lvl13score", zaman.SonToplam);
                 Time.timeScale = 1f;
             }
-            if ((this.lvl13_2yildiz == flag) && GUI.Button(new Rect((float)Screen.width / 1.73f,
+            if (this.lvl13_2yildiz && GUI.Button(new Rect((float)Screen.width / 1.73f,
                     (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
                     (float)(Screen.height / 7)), string.Empty))
             {
@@ -109,7 +108,7 @@ public class Level13_Unlocker : MonoBehaviour
                 PlayerPrefs.SetInt("lvl13score", zaman.SonToplam);
                 Time.timeScale = 1f;
             }
-            if ((this.lvl13_1yildiz == flag) && GUI.Button(new Rect((float)Screen.width / 1.73f,
+            if (this.lvl13_1yildiz && GUI.Button(new Rect((float)Screen.width / 1.73f,
                     (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
                     (float)(Screen.height / 7)), string.Empty))
             {
