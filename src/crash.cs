@@ -1,11 +1,6 @@
 using UnityEngine;
 public class crash : MonoBehaviour
 {
-    static crash()
-    {
-        dead = false;
-    }
-
     public static bool dead;
     public GUISkin SkinCrash;
     public GUISkin MoreGameIcon;

@@ -582,10 +582,4 @@ public class CarColorChange : MonoBehaviour
 		Wheel_Kilit3 = PlayerPrefs.GetInt("SavedLevel9");
 		Wheel_Kilit4 = PlayerPrefs.GetInt("SavedLevel16");
 	}
-	
-	public CarColorChange ()
-	{
-		CarColorSelect = 1;
-	}
-	
 }

@@ -22,12 +22,10 @@ public class sabittexture_cop : MonoBehaviour
 
 	public virtual Rect ResizeGUITexture(Rect _rect)
 	{
-		float num = _rect.width / 800f;
-		float width = num * (float)Screen.width;
-		float num2 = _rect.height / 600f;
-		float height = num2 * (float)Screen.height;
-		float num3 = _rect.x / 800f * (float)Screen.width;
-		float num4 = _rect.y / 600f * (float)Screen.height;
-		return new Rect(num3, num4, width, height);
+		float width = _rect.width / 800f * Screen.width;
+		float height = _rect.height / 600f * Screen.height;
+		float x = _rect.x / 800f * Screen.width;
+		float y = _rect.y / 600f * Screen.height;
+		return new Rect(x, y, width, height);
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using UnityEngine;
 
 
@@ -84,7 +85,7 @@ public class zaman : MonoBehaviour
 		}
 	}
 
-	public virtual System.Collections.IEnumerator Wait()
+	public virtual IEnumerator Wait()
 	{
 		yield return new WaitForSeconds(2);
 		isFinished = true;
@@ -94,8 +95,8 @@ public class zaman : MonoBehaviour
 		Sure_T.active = true;
 		Puan_T.active = true;
 		TP_T.active = true;
-		base.audio.clip = levelup;
-		base.audio.Play();
+		audio.clip = levelup;
+		audio.Play();
 		Time.timeScale = 0f;
 	}
 
@@ -116,15 +117,15 @@ public class zaman : MonoBehaviour
 		if (isFinished)
 		{
 			cerceve.active = true;
-			if (!(Puan < birinci))
+			if (Puan >= birinci)
 			{
 				new3_yildiz.active = true;
 			}
-			if (!(Puan > ikinci) && !(Puan < ikincison))
+			if (Puan <= ikinci && Puan >= ikincison)
 			{
 				new2_yildiz.active = true;
 			}
-			if (!(Puan > ucuncu) && !(Puan < ucuncuson))
+			if (Puan <= ucuncu && Puan >= ucuncuson)
 			{
 				new1_yildiz.active = true;
 			}

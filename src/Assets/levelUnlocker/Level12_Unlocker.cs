@@ -38,10 +38,6 @@ public class Level12_Unlocker : MonoBehaviour
 
     public bool lvl12_1yildiz;
 
-    public Level12_Unlocker()
-    {
-    }
-
     public virtual void Start()
     {
         zaman.isFinished = false;
@@ -61,28 +57,28 @@ public class Level12_Unlocker : MonoBehaviour
         GUI.skin = this.skinnext;
         if (zaman.isFinished)
         {
-            if (!((float)this.ZamanYildiz < this.birinci))
+            if (this.ZamanYildiz >= this.birinci)
             {
                 this.lvl12_3yildiz = true;
                 this.lvl12_2yildiz = false;
                 this.lvl12_1yildiz = false;
             }
-            if (!((float)this.ZamanYildiz > this.ikinci) && !((float)this.ZamanYildiz < this.ikincison))
+            if (this.ZamanYildiz <= this.ikinci && this.ZamanYildiz >= this.ikincison)
             {
                 this.lvl12_3yildiz = false;
                 this.lvl12_2yildiz = true;
                 this.lvl12_1yildiz = false;
             }
-            if (!((float)this.ZamanYildiz > this.ucuncu) && !((float)this.ZamanYildiz < this.ucuncuson))
+            if (this.ZamanYildiz <= this.ucuncu && this.ZamanYildiz >= this.ucuncuson)
             {
                 this.lvl12_3yildiz = false;
                 this.lvl12_2yildiz = false;
                 this.lvl12_1yildiz = true;
             }
 
-            if (this.lvl12_3yildiz && GUI.Button(new Rect((float)Screen.width / 1.73f,
-                    (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
-                    (float)(Screen.height / 7)), string.Empty))
+            if (this.lvl12_3yildiz && GUI.Button(new Rect(Screen.width / 1.73f,
+                    Screen.height / 1.65f, Screen.width - Screen.width / 1.09f,
+                    Screen.height / 7), string.Empty))
             {
                 Application.LoadLevel("levelMenu");
                 this.audio.clip = this.ButtonClcik;
@@ -94,9 +90,9 @@ public class Level12_Unlocker : MonoBehaviour
                 PlayerPrefs.SetInt("lvl12score", zaman.SonToplam);
                 Time.timeScale = 1f;
             }
-            if (this.lvl12_2yildiz && GUI.Button(new Rect((float)Screen.width / 1.73f,
-                    (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
-                    (float)(Screen.height / 7)), string.Empty))
+            if (this.lvl12_2yildiz && GUI.Button(new Rect(Screen.width / 1.73f,
+                    Screen.height / 1.65f, Screen.width - Screen.width / 1.09f,
+                    Screen.height / 7), string.Empty))
             {
                 Application.LoadLevel("levelMenu");
                 this.audio.clip = this.ButtonClcik;
@@ -108,9 +104,9 @@ public class Level12_Unlocker : MonoBehaviour
                 PlayerPrefs.SetInt("lvl12score", zaman.SonToplam);
                 Time.timeScale = 1f;
             }
-            if (this.lvl12_1yildiz && GUI.Button(new Rect((float)Screen.width / 1.73f,
-                    (float)Screen.height / 1.65f, (float)Screen.width - (float)Screen.width / 1.09f,
-                    (float)(Screen.height / 7)), string.Empty))
+            if (this.lvl12_1yildiz && GUI.Button(new Rect(Screen.width / 1.73f,
+                    Screen.height / 1.65f, Screen.width - Screen.width / 1.09f,
+                    Screen.height / 7), string.Empty))
             {
                 Application.LoadLevel("levelMenu");
                 this.audio.clip = this.ButtonClcik;
@@ -124,8 +120,8 @@ public class Level12_Unlocker : MonoBehaviour
             }
 
             GUI.skin = this.TekrarIcon;
-            if (GUI.Button(new Rect((float)Screen.width / 2.02f, (float)Screen.height / 1.65f,
-                    (float)Screen.width - (float)Screen.width / 1.09f, (float)(Screen.height / 7)), string.Empty))
+            if (GUI.Button(new Rect(Screen.width / 2.02f, Screen.height / 1.65f,
+                    Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty))
             {
                 crash.dead = false;
                 Application.LoadLevel(Application.loadedLevel);
@@ -135,8 +131,8 @@ public class Level12_Unlocker : MonoBehaviour
                 Time.timeScale = 1f;
             }
             GUI.skin = this.MenuIcon;
-            if (GUI.Button(new Rect((float)(Screen.width / 3), (float)Screen.height / 1.65f,
-                    (float)Screen.width - (float)Screen.width / 1.09f, (float)(Screen.height / 7)), string.Empty))
+            if (GUI.Button(new Rect(Screen.width / 3, Screen.height / 1.65f,
+                    Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty))
             {
                 Application.LoadLevel("menupu3");
                 this.audio.clip = this.ButtonClcik;

@@ -293,7 +293,7 @@ public class MenuLevelLocknew : MonoBehaviour
         {
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             RaycastHit hit = new RaycastHit();
-            if (Physics.Raycast(ray, out hit, (float)20))
+            if (Physics.Raycast(ray, out hit, 20))
             {
 
 

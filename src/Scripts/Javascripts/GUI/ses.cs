@@ -26,12 +26,12 @@ public class ses : MonoBehaviour
     {
         if (!this.muted)
         {
-            AudioListener.volume = (float)0;
+            AudioListener.volume = 0;
             this.muted = true;
         }
         else
         {
-            AudioListener.volume = (float)1;
+            AudioListener.volume = 1;
             this.muted = false;
         }
     }
