@@ -163,18 +163,9 @@ public class CarColorSelect : MonoBehaviour
     public void Main ()
     {
     v =PlayerPrefs.GetInt("CarColorSelect");
-    v =PlayerPrefs.GetInt("CarColorSelect");
-    v =PlayerPrefs.GetInt("CarColorSelect");
-    v =PlayerPrefs.GetInt("CarColorSelect");
     
     CarSpoilerSelect =PlayerPrefs.GetInt("CarSpoilerSelect");
-    CarSpoilerSelect =PlayerPrefs.GetInt("CarSpoilerSelect");
-    CarSpoilerSelect =PlayerPrefs.GetInt("CarSpoilerSelect");
-    CarSpoilerSelect =PlayerPrefs.GetInt("CarSpoilerSelect");
     
-    CarWheelSelect =PlayerPrefs.GetInt("CarWheelSelect");
-    CarWheelSelect =PlayerPrefs.GetInt("CarWheelSelect");
-    CarWheelSelect =PlayerPrefs.GetInt("CarWheelSelect");
     CarWheelSelect =PlayerPrefs.GetInt("CarWheelSelect");
     }
 }

@@ -25,8 +25,7 @@ public class LevelMenu_Menu : MonoBehaviour
    if (GUI.Button(new Rect(Screen.width/60,Screen.height/1.2f,Screen.width-Screen.width/1.27f,Screen.height/6.5f)," "))  
    {
    
-   var unityWebsite = "http://www.y8.com/";
-    Application.OpenURL (unityWebsite); 
+    Application.OpenURL ("http://www.y8.com/"); 
     audio.clip = Click; 
     audio.Play(); 
     }  

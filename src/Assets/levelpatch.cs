@@ -11,7 +11,6 @@ public class levelpatch : MonoBehaviour
     public GUIText sayi;
     public IEnumerator Start (){
      level.text="LEVEL"; 
-      sayi.text=sayi.text;
       yield return new WaitForSeconds(2);
        sayi.enabled = false;
        level.enabled = false;

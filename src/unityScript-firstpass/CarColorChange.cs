@@ -104,8 +104,6 @@ public class CarColorChange : MonoBehaviour
 		Color_2.active = false;
 		Color_3.active = false;
 		Color_4.active = false;
-		Color_3.active = false;
-		Color_4.active = false;
 		ruzgarlik4.active = false;
 		ruzgarlik3.active = false;
 		ruzgarlik2.active = false;
