@@ -4,15 +4,9 @@ using UnityEngine;
 [Serializable]
 public class DireksiyonAndroid : MonoBehaviour
 {
-//KISIM 1 başlangıc
-
- 
  [NonSerialized]
  public static Transform CarControl; //Arabanın elemetlerine ulaşabilmek icin özel kod
-//KISIM 1 Bitis
 
-
-//KISIM 2 baslangic
 public float maksimumDonusAcisi =500.0f;
 public float direksiyonEbat = 256.0f;
 public Vector2 deltaPivot = Vector2.zero;
@@ -24,22 +18,19 @@ private Rect direksiyonKonum;
 private Vector2 direksiyonMerkez;
 private float direksiyonEskiEgim;
 private int parmakId =-1;
-//KISIM 2 BITIS 
  
-//KISIM 3 BASLANGIC direksiyon ilk acılma secim.
+//direksiyon ilk acılma secim.
 public void Start () {
 CarControl = GameObject.Find("Car").transform;//Arabanın elemetlerine ulaşabilmek icin özel kod
 direksiyonTutuluyor = false;
 direksiyonKonum = new Rect((Screen.width - direksiyonEbat) - 35, (Screen.height - direksiyonEbat) - 35, direksiyonEbat, direksiyonEbat);
 direksiyonMerkez = new Vector2(direksiyonKonum.x + (direksiyonKonum.width * 0.5f), Screen.height - direksiyonKonum.y - (direksiyonKonum.height * 0.5f));
 direksiyonEgim = 0;
-//KISIM 3 BITIS
 }
 public float EgimiAl() {
 return direksiyonEgim;
 }
 
-//KISIM 4 BASLANGIC
 public void Update () {
 if(direksiyonTutuluyor) {
 Vector2 konum = Vector2.zero;
@@ -97,4 +88,4 @@ GUIUtility.RotateAroundPivot(-direksiyonEgim, direksiyonKonum.center + deltaPivo
 GUI.DrawTexture(direksiyonKonum, direksiyonTexture);
 GUI.matrix = backupMatrix;
 }
-}//KISIM 4 BITIS
+}
