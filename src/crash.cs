@@ -36,13 +36,10 @@ public class crash : MonoBehaviour
         if (dead)
         {
             cerceve.active = true;
-            if (dead)
-            {
-                CrashDeisgn.active = true;
-                DikkatliSur.active = true;
-                GameLOGO.active = true;
-                Time.timeScale = 0.1f;
-            }
+            CrashDeisgn.active = true;
+            DikkatliSur.active = true;
+            GameLOGO.active = true;
+            Time.timeScale = 0.1f;
 
             if (GUI.Button(new Rect(Screen.width / 1.78f, Screen.height / 1.68f, Screen.width - Screen.width / 1.09f, Screen.height / 7), string.Empty))
             {

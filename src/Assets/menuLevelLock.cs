@@ -482,8 +482,7 @@ public class MenuLevelLock : MonoBehaviour
 			this.level24Locked.enabled = true;
 			this.level24Collider.active = false;
 		}
-		Touch[] touches = Input.touches;
-		foreach (Touch touch in touches)
+		foreach (Touch touch in Input.touches)
 		{
 			if ((touch.phase == TouchPhase.Began) && this.level1Unlocked.enabled && this.level1Unlocked.HitTest(touch.position))
 			{
