@@ -55,7 +55,7 @@ public class Level19_Unlocker : MonoBehaviour
 		ZamanYildiz = (int)(zaman.startTime - Time.timeSinceLevelLoad);
 		
 		GUI.skin = skinnext;
-		if(zaman.isFinished == true)
+		if(zaman.isFinished)
 
 {
 		

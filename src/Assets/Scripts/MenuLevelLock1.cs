@@ -278,7 +278,7 @@ public class MenuLevelLock1 : MonoBehaviour {
       // Update is called once per frame
       public void Update () {
 
-      if (DeleteGame == true) { PlayerPrefs.DeleteAll (); DeleteGame = false; }
+      if (DeleteGame) { PlayerPrefs.DeleteAll (); DeleteGame = false; }
 
 
       lvl1score.text = lvl1Skor.ToString ();
