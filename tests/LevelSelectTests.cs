@@ -34,7 +34,6 @@ public class LevelSelectTests : GameTest
         menu.level4Collider = LevelButton(4, 100);
         menu.level5Collider = LevelButton(5, 200);
         Player.Frame(0.1f);
-        Player.Frame(0.1f);
 
         Assert.True(menu.level4Unlocked.enabled);
         Assert.False(menu.level4Locked.enabled);
@@ -187,7 +186,8 @@ public class LevelSelectTests : GameTest
     public void ShowroomCarTurns()
     {
         var car = Make<Car_Rotation>("Car");
+        car.Speed = 90;
         Player.Frame(0.5f);
-        Assert.Equal(60, car.transform.eulerAngles.y, 3);
+        Assert.Equal(45, car.transform.eulerAngles.y, 3);
     }
 }

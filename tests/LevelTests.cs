@@ -162,7 +162,6 @@ public class LevelTests : GameTest
 
         var menu = Make<MenuLevelLock1>("MenuLevelLock1");
         Player.Frame(0.1f);
-        Player.Frame(0.1f);
         Assert.True(menu.lvl1_3yildiz.active);
         Assert.False(menu.lvl1_1yildiz.active);
         Assert.Equal("1755", menu.lvl1score.text);

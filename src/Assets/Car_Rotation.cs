@@ -11,6 +11,6 @@ public class Car_Rotation : MonoBehaviour
       
     public void Update() 
     {
-       transform.Rotate(0,         Time.deltaTime*120     ,0 ); 
+       transform.Rotate(0,         Time.deltaTime*Speed    ,0 ); 
     }
 }

@@ -305,8 +305,8 @@ public class MenuLevelLock1 : MonoBehaviour {
       lvl20score.text = lvl20Skor.ToString ();
 
 
-      ToplamSkor.text = ToplamSkorINT.ToString ();
       ToplamSkorINT = lvl1Skor + lvl2Skor + lvl3Skor + lvl4Skor + lvl5Skor + lvl6Skor + lvl7Skor + lvl8Skor + lvl9Skor + lvl10Skor + lvl11Skor + lvl12Skor + lvl13Skor + lvl14Skor + lvl15Skor + lvl16Skor + lvl17Skor + lvl18Skor + lvl19Skor + lvl20Skor + 0;
+      ToplamSkor.text = ToplamSkorINT.ToString ();
 
 
       if (levelReached1 == 1) {
